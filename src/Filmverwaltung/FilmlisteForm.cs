@@ -284,8 +284,8 @@ namespace Filmverwaltung
                 if ((Reihe < Filme.Count) && (Datei != null))
                 {
                     FilmverwaltungForm FilmvForm = new FilmverwaltungForm(Filme, this);
-                    FilmvForm.Filmbearbeiten(Reihe);
                     FilmvForm.Show();
+                    FilmvForm.Filmbearbeiten(Reihe);
                     this.Visible = false;
                 }
             }

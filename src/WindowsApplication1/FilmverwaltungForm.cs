@@ -469,6 +469,7 @@ namespace WindowsApplication1
             Film film = (Film)Hauptprogramm.Filme[Reihe];
             textBoxTitel.Text = film.titel;
             comboBoxArt.Text = film.art;
+            comboBoxSprache.Text = film.sprache;
             // NumericUpDown.Value throws ArgumentOutOfRangeException outside Minimum..Maximum, so
             // counts, seasons and episodes from a file must lie within the controls' ranges.
             AnzahlnumericUpDown.Value = film.anzahl;

@@ -43,6 +43,40 @@ namespace Filmverwaltung.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        /// <summary>
+        /// The entry form that the main window opened.
+        /// </summary>
+        public static WindowsApplication1.FilmverwaltungForm EntryForm()
+        {
+            return Application.OpenForms.OfType<WindowsApplication1.FilmverwaltungForm>().Single();
+        }
+
+        /// <summary>
+        /// Starts a new list, leaves the entry form with "zurück" and puts the films into the
+        /// list, as the entry form does.
+        /// </summary>
+        public static void NewList(FilmlisteForm form, params Film[] films)
+        {
+            Menu(form, "neueFilmlisteToolStripMenuItem").PerformClick();
+            Get<Button>(EntryForm(), "buttonClose").PerformClick();
+            form.Filme.AddRange(films);
+            form.GridView_fuellen(form.Filme);
+        }
+
+        public static Film Film(string titel, int staffel = 0)
+        {
+            return new Film { titel = titel, art = "DVD", anzahl = 1, format = "", sprache = "Deutsch", bewertung = 3, beschreibung = "", staffel = staffel, episode = staffel, episodentitel = "" };
+        }
+
+        /// <summary>
+        /// Enters the row of the film with this title, as a click on it does.
+        /// </summary>
+        public static void SelectRow(Form form, string titel)
+        {
+            DataGridView grid = Get<DataGridView>(form, "FilmdataGridView");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["Titel"].Value == titel).Cells[0];
+        }
+
         public static List<string> GridTitles(Form form)
         {
             return Get<DataGridView>(form, "FilmdataGridView").Rows.Cast<DataGridViewRow>()
