@@ -109,8 +109,10 @@ namespace Filmverwaltung
             openFileDialog1.RestoreDirectory = true;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                if (openFileDialog1.OpenFile() != null)
+                Stream Dat = openFileDialog1.OpenFile();
+                if (Dat != null)
                 {
+                    Dat.Close();
                     Filme = FilmverwaltungForm1.datei_oeffnen(openFileDialog1.FileName);
                     GridView_fuellen(Filme);
                     Datei = openFileDialog1.FileName;
@@ -471,8 +473,10 @@ namespace Filmverwaltung
             openFileDialog1.RestoreDirectory = true;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                if (openFileDialog1.OpenFile() != null)
+                Stream Dat = openFileDialog1.OpenFile();
+                if (Dat != null)
                 {
+                    Dat.Close();
                     Filme = FilmverwaltungForm1.datei_oeffnenAlt(openFileDialog1.FileName);
                     GridView_fuellen(Filme);
                     Datei = openFileDialog1.FileName;
