@@ -86,7 +86,7 @@ namespace Filmverwaltung.Tests
         /// <summary>
         /// Runs act and answers the dialogs it opens, in turn: a message box by clicking the
         /// button with the given text, a file dialog by entering the given path and confirming.
-        /// A dialog beyond the answers is closed. Returns the message texts and dialog titles.
+        /// A dialog beyond the answers, or without the button named, is closed. Returns the message texts and dialog titles.
         /// </summary>
         public static List<string> Answering(Action act, params string[] answers)
         {
@@ -100,14 +100,16 @@ namespace Filmverwaltung.Tests
                     return;
                 bool isMessage = dialog.GetType().DeclaringType == typeof(MessageBox);
                 shown.Add(isMessage ? (string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog) : dialog.Text);
-                if (shown.Count > answers.Length)
+                Button button = shown.Count > answers.Length ? null : isMessage
+                    ? dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text == answers[shown.Count - 1]) : (Button)dialog.AcceptButton;
+                if (button == null)
                     dialog.Close();
                 else if (isMessage)
-                    dialog.Controls.OfType<Button>().First(b => b.Text == answers[shown.Count - 1]).PerformClick();
+                    button.PerformClick();
                 else
                 {
                     dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = answers[shown.Count - 1];
-                    ((Button)dialog.AcceptButton).PerformClick();
+                    button.PerformClick();
                 }
             };
             timer.Start();
