@@ -22,6 +22,10 @@ namespace Filmverwaltung.Tests
         /// </summary>
         public static FilmlisteForm Start()
         {
+            // Mono's drawing library is not thread-safe: the forms of earlier tests are finalized
+            // here, while no form draws, rather than on the finalizer thread during this test.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             FilmlisteForm form = new FilmlisteForm();
             Assert.Empty(Answering(form.Show));
