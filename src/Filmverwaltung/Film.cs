@@ -8,8 +8,7 @@ namespace Filmverwaltung
     public class Film : IComparable
     {
         /// <summary>
-        /// Unset text fields stay null and unset numbers stay 0, so sorting a record with no title
-        /// fails.
+        /// Unset text fields stay null and unset numbers stay 0.
         /// </summary>
         String Titel, Art, Format, Beschreibung, Sprache, Episodentitel;
         int Anzahl, Bewertung, Staffel, Episode;
@@ -25,11 +24,15 @@ namespace Filmverwaltung
             // the next line.
             Film temp = (Film)obj;
             // String comparison uses the current culture, so the sort order of titles depends on
-            // the machine's language settings. A null title on this record throws, while a null
-            // title on the other record sorts before any set title.
-            int result = titel.CompareTo(temp.titel);
+            // the machine's language settings. A null title sorts before any set title.
+            int result = String.Compare(titel, temp.titel);
+            // Episodes of the same title are ordered by season, episode and episode title.
             if (result == 0)
-                result = titel.CompareTo(temp.titel);
+                result = staffel.CompareTo(temp.staffel);
+            if (result == 0)
+                result = episode.CompareTo(temp.episode);
+            if (result == 0)
+                result = String.Compare(episodentitel, temp.episodentitel);
             return result;
         }
         public String titel

@@ -70,13 +70,18 @@ namespace Filmverwaltung.Tests
                 entry = Ui.EntryForm();
                 Enter(entry, "Matrix", "DVD", "Deutsch", "radioButton1");
                 Ui.Get<Button>(entry, "speicherbutton").PerformClick();
+                // An earlier season of a title that is already in the list sorts before it.
+                Enter(entry, "Zorro", "DVD", "Deutsch", "radioButton1");
+                Ui.Get<CheckBox>(entry, "SeriencheckBox").Checked = true;
+                Ui.Get<Button>(entry, "speicherbutton").PerformClick();
                 Ui.Get<TextBox>(entry, "textBoxTitel").Text = "Verworfen";
                 Ui.Get<Button>(entry, "buttonClose").PerformClick();
 
-                Assert.Equal(new[] { "Alien", "Matrix", "Zorro" }, Ui.GridTitles(form));
+                Assert.Equal(new[] { "Alien", "Matrix", "Zorro", "Zorro" }, Ui.GridTitles(form));
                 DataGridView grid = Ui.Get<DataGridView>(form, "FilmdataGridView");
-                Assert.Equal(new[] { "1", "2", "3" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells["Nr."].Value));
-                Assert.Equal("Anzahl Filme:3", Ui.Get<Label>(form, "Filmanzahllabel").Text);
+                Assert.Equal(new[] { "1", "2", "3", "4" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells["Nr."].Value));
+                Assert.Equal(new[] { "1", "2" }, new[] { grid.Rows[2].Cells["Staffel"].Value, grid.Rows[3].Cells["Staffel"].Value });
+                Assert.Equal("Anzahl Filme:4", Ui.Get<Label>(form, "Filmanzahllabel").Text);
             }
         }
 
