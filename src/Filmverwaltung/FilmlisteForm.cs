@@ -222,8 +222,8 @@ namespace Filmverwaltung
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     FilmverwaltungForm1.datei_speichern(saveFileDialog1.FileName, Filme);
+                    Datei = saveFileDialog1.FileName;
                 }
-                Datei = saveFileDialog1.FileName;
             }
         }
 

@@ -88,7 +88,7 @@ namespace Filmverwaltung.Tests
         }
 
         [Fact]
-        public void ExportWritesTheTitleLineDashesAndEachFilmAndRefusesAnEmptyList()
+        public void ExportWritesTheTitleLineDashesAndEachFilmAndRefusesAnEmptyListAndSaveKeepsAwayFromItsFile()
         {
             string file = Path.Combine(folder, "export.txt");
             Film series = Ui.Film("Lost", 2);
@@ -99,6 +99,12 @@ namespace Filmverwaltung.Tests
                 Ui.Answering(Ui.Get<Button>(form, "exportbutton").PerformClick, file);
                 Assert.Equal(new[] { (string)form.language["exportTiteltext"], "--------------------------------------------",
                     "Alien\t1 DVD\t\t3\t", "0\t", "0\t", "\t", "Lost\t1 DVD\t\t3\t", "2\t", "2\t", "Pilot\t" }, File.ReadAllLines(file));
+
+                // "Filme speichern" cancelled asks again next time and leaves the export file alone.
+                string exported = File.ReadAllText(file);
+                Assert.Equal(new[] { "Save As" }, Ui.Answering(Ui.Get<Button>(form, "speichernbutton").PerformClick));
+                Assert.Equal(new[] { "Save As" }, Ui.Answering(Ui.Get<Button>(form, "speichernbutton").PerformClick));
+                Assert.Equal(exported, File.ReadAllText(file));
 
                 form.Filme.Clear();
                 Assert.Equal(new[] { "Save As", form.language["errorSpeichern"] }, Ui.Answering(Ui.Menu(form, "filmExportierenToolStripMenuItem").PerformClick, file + ".leer", "OK"));
