@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
 using System.Collections;
@@ -445,17 +446,18 @@ namespace Filmverwaltung
                 FilmdataGridView.DataSource = FilmFilter;
 
                 // Single quotes are doubled so a title quote does not end the filter literal:
-                // "Ocean's" becomes "Ocean''s". The % on both sides matches the text anywhere in
-                // the title.
-                filtercommand = "Titel like'%" + SuchFilterTextBox.Text.Replace("'", "''") + "%'";
+                // "Ocean's" becomes "Ocean''s". Brackets, * and % are put in brackets so they
+                // match themselves: "[*]" becomes "[[][*][]]". The % on both sides matches the
+                // text anywhere in the title.
+                filtercommand = "Titel like'%" + Regex.Replace(SuchFilterTextBox.Text.Replace("'", "''"), @"[\[\]*%]", "[$0]") + "%'";
             }
                 if (FilmecheckBox.Checked == true)
                 {
-                    filtercommand += "AND Staffel = 0";
+                    filtercommand += (filtercommand == "" ? "" : "AND ") + "Staffel = 0";
                 }
                 if (SeriencheckBox.Checked == true)
                 {
-                    filtercommand += "AND Staffel > 0";
+                    filtercommand += (filtercommand == "" ? "" : "AND ") + "Staffel > 0";
                 }
            
             

@@ -31,7 +31,7 @@ namespace Filmverwaltung.Tests
         {
             using (FilmlisteForm form = Ui.Start())
             {
-                Ui.NewList(form, Ui.Film("Lost", 1), Ui.Film("Alien"), Ui.Film("Alien Nation", 2), Ui.Film("Ocean's Eleven"));
+                Ui.NewList(form, Ui.Film("Lost", 1), Ui.Film("Alien"), Ui.Film("Alien Nation", 2), Ui.Film("Ocean's Eleven"), Ui.Film("M*A*S*H [1972]", 1));
                 TextBox text = Ui.Get<TextBox>(form, "SuchFilterTextBox");
                 CheckBox filme = Ui.Get<CheckBox>(form, "FilmecheckBox");
                 CheckBox serien = Ui.Get<CheckBox>(form, "SeriencheckBox");
@@ -40,17 +40,25 @@ namespace Filmverwaltung.Tests
                 Assert.Equal(new[] { "Alien", "Alien Nation" }, Ui.GridTitles(form));
                 text.Text = "Ocean's";
                 Assert.Equal(new[] { "Ocean's Eleven" }, Ui.GridTitles(form));
+                text.Text = "*S*H [1";
+                Assert.Equal(new[] { "M*A*S*H [1972]" }, Ui.GridTitles(form));
 
                 filme.Checked = true;
                 Assert.Equal("", text.Text);
                 Assert.Equal(new[] { "Alien", "Ocean's Eleven" }, Ui.GridTitles(form));
                 serien.Checked = true;
                 Assert.False(filme.Checked);
-                Assert.Equal(new[] { "Alien Nation", "Lost" }, Ui.GridTitles(form));
+                Assert.Equal(new[] { "Alien Nation", "Lost", "M*A*S*H [1972]" }, Ui.GridTitles(form));
                 text.Text = "Alien";
                 Assert.Equal(new[] { "Alien Nation" }, Ui.GridTitles(form));
                 serien.Checked = false;
-                Assert.Equal(new[] { "Alien", "Alien Nation", "Lost", "Ocean's Eleven" }, Ui.GridTitles(form));
+                Assert.Equal(new[] { "Alien", "Alien Nation", "Lost", "M*A*S*H [1972]", "Ocean's Eleven" }, Ui.GridTitles(form));
+
+                // A new, empty list with a box ticked takes search text too.
+                Ui.NewList(form);
+                serien.Checked = true;
+                text.Text = "Alien";
+                Assert.Empty(Ui.GridTitles(form));
             }
         }
 
