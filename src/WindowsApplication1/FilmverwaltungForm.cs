@@ -585,10 +585,12 @@ namespace WindowsApplication1
         private void buttonSpeichernClose_Click(object sender, EventArgs e)
         {
             // The handler is called directly rather than through the button, so it still saves
-            // while Filmbearbeiten has disabled speicherbutton. The form then closes even when the
-            // save stopped at the title or count message, because the handler returns no result.
+            // while Filmbearbeiten has disabled speicherbutton. Only a save that went through
+            // empties an entered title, so the form stays open after the title or count message.
+            bool titel = textBoxTitel.Text != "";
             speicherbutton_Click(speicherbutton, EventArgs.Empty);
-            buttonClose.PerformClick();
+            if (titel && textBoxTitel.Text == "")
+                buttonClose.PerformClick();
         }
 
         /// <summary>

@@ -97,6 +97,10 @@ namespace Filmverwaltung.Tests
                 Ui.Menu(form, "neueFilmlisteToolStripMenuItem").PerformClick();
                 FilmverwaltungForm entry = Ui.EntryForm();
                 Assert.Equal(new[] { form.language["errorTitel"] }, Ui.Answering(Ui.Get<Button>(entry, "speicherbutton").PerformClick, "OK"));
+                // "Speichern und schließen" keeps the form open after the message.
+                Assert.Equal(new[] { form.language["errorTitel"] }, Ui.Answering(Ui.Get<Button>(entry, "buttonSpeichernClose").PerformClick, "OK"));
+                Assert.False(entry.IsDisposed);
+                Assert.False(form.Visible);
                 entry.Close();
                 Assert.Empty(form.Filme);
                 Assert.True(form.gespeichert);
