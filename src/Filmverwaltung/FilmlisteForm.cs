@@ -284,7 +284,7 @@ namespace Filmverwaltung
             if (Filme.Count > 0)        
             {   
                 //Aktuelle Reihenpos. wird an FilmverwaltungsForm übergeben
-                if ((Reihe < Filme.Count) && (Datei != null))
+                if ((Reihe >= 0) && (Reihe < Filme.Count) && (Datei != null))
                 {
                     FilmverwaltungForm FilmvForm = new FilmverwaltungForm(Filme, this);
                     FilmvForm.Show();
@@ -300,10 +300,11 @@ namespace Filmverwaltung
 
             //Speichert die aktuelle Zeilenposition in einer Variable
 
-            String x = (String)FilmdataGridView.Rows[e.RowIndex].Cells[0].Value;
+            String x = FilmdataGridView.Rows[e.RowIndex].Cells[0].Value as String;
             // The "Nr." cell holds the 1-based number that FilmDatenSource gave the row, so
             // subtracting 1 yields the index into Filme. A row showing "3" gives Reihe 2. The
-            // number keeps pointing into the full list even while a filter hides rows.
+            // number keeps pointing into the full list even while a filter hides rows. The empty
+            // row at the bottom has no number and gives Reihe -1.
             Reihe = Convert.ToInt32(x)-1;
 
         }
@@ -647,7 +648,7 @@ namespace Filmverwaltung
         {
 
             // The row index is checked against the current list before the title is read.
-            if ((Filme.Count > 0) && (Reihe<Filme.Count))
+            if ((Filme.Count > 0) && (Reihe >= 0) && (Reihe<Filme.Count))
             {
                 Film element = (Film)Filme[Reihe];
     

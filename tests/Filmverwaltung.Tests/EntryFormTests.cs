@@ -119,6 +119,11 @@ namespace Filmverwaltung.Tests
                 zorro.bewertung = 4;
                 zorro.episodentitel = "Pilot";
                 Ui.NewList(form, zorro, other);
+                // The empty row at the bottom holds no film to edit.
+                DataGridView grid = Ui.Get<DataGridView>(form, "FilmdataGridView");
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+                Ui.Menu(form, "filmBearbeitenToolStripMenuItem").PerformClick();
+                Assert.Empty(Application.OpenForms.OfType<FilmverwaltungForm>());
                 Ui.SelectRow(form, "Zorro");
                 Ui.Menu(form, "filmBearbeitenToolStripMenuItem").PerformClick();
 
