@@ -573,7 +573,7 @@ namespace Filmverwaltung
             {
             }
 
-
+            rdr.Close();
 
         }
 

@@ -325,13 +325,16 @@ namespace WindowsApplication1
                     tempFilme.Add(S);
                 }
                 xmlReader.ReadEndElement();
-                xmlReader.Close();
             }
             catch (Exception)
             {
                 // On any error the films read so far are returned, so a damaged file yields a
                 // shortened list rather than none.
                 MessageBox.Show(language["errorFileRead"].ToString());
+            }
+            finally
+            {
+                xmlReader.Close();
             }
 
             return tempFilme;
@@ -431,11 +434,14 @@ namespace WindowsApplication1
                     tempFilme.Add(S);
                 }
                 xmlReader.ReadEndElement();
-                xmlReader.Close();
             }
             catch (Exception)
             {
                 MessageBox.Show(language["errorFileRead"].ToString());
+            }
+            finally
+            {
+                xmlReader.Close();
             }
 
             return tempFilme;
@@ -567,6 +573,7 @@ namespace WindowsApplication1
                     xmlReader2.ReadEndElement();
                 }
                 xmlReader2.ReadEndElement();
+                xmlReader2.Close();
             }
             catch (System.IO.FileNotFoundException)
             {
