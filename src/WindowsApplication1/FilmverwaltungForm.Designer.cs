@@ -35,7 +35,7 @@ namespace WindowsApplication1
             this.comboBoxArt = new System.Windows.Forms.ComboBox();
             this.Anzahllabel = new System.Windows.Forms.Label();
             this.textBoxFormat = new System.Windows.Forms.TextBox();
-            this.textBox3 = new System.Windows.Forms.TextBox();
+            this.textBoxBeschreibung = new System.Windows.Forms.TextBox();
             this.Bewertunglabel = new System.Windows.Forms.Label();
             this.Beschreibunglabel = new System.Windows.Forms.Label();
             this.Formatlabel = new System.Windows.Forms.Label();
@@ -118,13 +118,13 @@ namespace WindowsApplication1
             this.textBoxFormat.Size = new System.Drawing.Size(100, 20);
             this.textBoxFormat.TabIndex = 6;
             // 
-            // textBox3
+            // textBoxBeschreibung
             // 
-            this.textBox3.Location = new System.Drawing.Point(96, 160);
-            this.textBox3.Multiline = true;
-            this.textBox3.Name = "textBox3";
-            this.textBox3.Size = new System.Drawing.Size(301, 108);
-            this.textBox3.TabIndex = 8;
+            this.textBoxBeschreibung.Location = new System.Drawing.Point(96, 160);
+            this.textBoxBeschreibung.Multiline = true;
+            this.textBoxBeschreibung.Name = "textBoxBeschreibung";
+            this.textBoxBeschreibung.Size = new System.Drawing.Size(301, 108);
+            this.textBoxBeschreibung.TabIndex = 8;
             // 
             // Bewertunglabel
             // 
@@ -387,7 +387,7 @@ namespace WindowsApplication1
             this.Controls.Add(this.Beschreibunglabel);
             this.Controls.Add(this.Bewertunglabel);
             this.Controls.Add(this.textBoxFormat);
-            this.Controls.Add(this.textBox3);
+            this.Controls.Add(this.textBoxBeschreibung);
             this.Controls.Add(this.Anzahllabel);
             this.Controls.Add(this.comboBoxArt);
             this.Controls.Add(this.Mediumlabel);
@@ -419,7 +419,7 @@ namespace WindowsApplication1
         private System.Windows.Forms.ComboBox comboBoxArt;
         private System.Windows.Forms.Label Anzahllabel;
         private System.Windows.Forms.TextBox textBoxFormat;
-        private System.Windows.Forms.TextBox textBox3;
+        private System.Windows.Forms.TextBox textBoxBeschreibung;
         private System.Windows.Forms.Label Bewertunglabel;
         private System.Windows.Forms.Label Beschreibunglabel;
         private System.Windows.Forms.Label Formatlabel;

@@ -55,7 +55,7 @@ namespace WindowsApplication1
                 film.format = textBoxFormat.Text;
                 // Holds the value from the last radio event, or from Filmbearbeiten when editing.
                 film.bewertung = this.bewertung;
-                film.beschreibung = textBox3.Text;
+                film.beschreibung = textBoxBeschreibung.Text;
 
                 if (bearbeiten == -1)
                 {
@@ -91,7 +91,7 @@ namespace WindowsApplication1
                 // next entry starts with them.
                 AnzahlnumericUpDown.Value = 1;
                 textBoxFormat.Text = "";
-                textBox3.Text = "";
+                textBoxBeschreibung.Text = "";
                 StaffelnumericUpDown.Value = 1;
                 EpisodenumericUpDown.Value = 1;
                 EpisodenTiteltextBox.Text = "";
@@ -492,7 +492,7 @@ namespace WindowsApplication1
                 case 5: radioButton5.Checked = true; break;
             }
 
-            textBox3.Text = film.beschreibung;
+            textBoxBeschreibung.Text = film.beschreibung;
             // staffel 0 marks a non-series entry, as written at save when the checkbox is off.
             // Checking the box raises SeriencheckBox_CheckedChanged, which enlarges the form.
             if (film.staffel != 0)

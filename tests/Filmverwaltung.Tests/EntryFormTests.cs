@@ -46,7 +46,7 @@ namespace Filmverwaltung.Tests
                 Enter(entry, "Zorro", "Blu-ray", "Englisch", "radioButton2");
                 Ui.Get<NumericUpDown>(entry, "AnzahlnumericUpDown").Value = 3;
                 Ui.Get<TextBox>(entry, "textBoxFormat").Text = "16:9";
-                Ui.Get<TextBox>(entry, "textBox3").Text = "Ein Held";
+                Ui.Get<TextBox>(entry, "textBoxBeschreibung").Text = "Ein Held";
                 Ui.Get<CheckBox>(entry, "SeriencheckBox").Checked = true;
                 Ui.Get<NumericUpDown>(entry, "StaffelnumericUpDown").Value = 2;
                 Ui.Get<NumericUpDown>(entry, "EpisodenumericUpDown").Value = 5;
