@@ -162,11 +162,9 @@ namespace Filmverwaltung
                         Writer.WriteLine(language["exportTiteltext"].ToString());
                         Writer.WriteLine("--------------------------------------------");
 
-                        foreach (object f in Filme)
-                        {                        
-
-                            // Every element must be a Film, or this cast throws.
-                            Film FX = (Film)f;
+                        // Every element must be a Film, or the foreach cast throws.
+                        foreach (Film FX in Filme)
+                        {
                             Writer.Write(FX.titel + "\t");
                             Writer.Write(FX.anzahl + " ");
                             Writer.Write(FX.art + "\t");
@@ -300,12 +298,11 @@ namespace Filmverwaltung
 
             //Speichert die aktuelle Zeilenposition in einer Variable
 
-            String x = FilmdataGridView.Rows[e.RowIndex].Cells[0].Value as String;
             // The "Nr." cell holds the 1-based number that FilmDatenSource gave the row, so
             // subtracting 1 yields the index into Filme. A row showing "3" gives Reihe 2. The
             // number keeps pointing into the full list even while a filter hides rows. The empty
             // row at the bottom has no number and gives Reihe -1.
-            Reihe = Convert.ToInt32(x)-1;
+            Reihe = Convert.ToInt32(FilmdataGridView.Rows[e.RowIndex].Cells[0].Value as String)-1;
 
         }
 
@@ -355,7 +352,6 @@ namespace Filmverwaltung
 
         private void hilfeToolStripMenuItem1_Click(System.Object sender, System.EventArgs e)
         {
-            String Hilfestr;
             String text = "";
 
             FileStream Dat = new FileStream("Hilfe.txt",
@@ -368,8 +364,7 @@ namespace Filmverwaltung
             // message box.
             while (Reader.Peek() > -1)
             {
-                Hilfestr = Reader.ReadLine();
-                text = text + Hilfestr.ToString() + "\n";
+                text = text + Reader.ReadLine() + "\n";
 
             }
 
@@ -378,7 +373,7 @@ namespace Filmverwaltung
             Reader.Close();
             Dat.Close();
 
-            System.Windows.Forms.MessageBox.Show(text.ToString());
+            System.Windows.Forms.MessageBox.Show(text);
 
         }
 

@@ -155,9 +155,8 @@ namespace WindowsApplication1
             try
             {
                 xmlWriter.WriteStartElement("Filmliste");
-                foreach (Object item in speicherFilme)
+                foreach (Film S in speicherFilme)
                 {
-                    Film S = (Film)item;
                     xmlWriter.WriteStartElement("Film");
                     xmlWriter.WriteElementString("Titel", S.titel);
                     xmlWriter.WriteElementString("Art", S.art);
